@@ -104,7 +104,9 @@ namespace Infragistics.Win.UltraWinTree
 					this.InitializeDataNode(this, new InitializeDataNodeEventArgs(node));
 				foreach (UltraTreeNodeColumn column in columnSet.Columns)
 				{
-					IEnumerable children = column.IsChaptered ? Value(item, column) as IEnumerable : null;
+					if (column.IsChaptered == false)
+						continue;
+					IEnumerable children = Value(item, column) as IEnumerable;
 					UltraTreeColumnSet childColumnSet = this.ChildColumnSet(column);
 					if (children != null && childColumnSet != null)
 						this.AddNodes(node.Nodes, children, childColumnSet);
