@@ -121,11 +121,13 @@ namespace RibbonTest
         {
             if (EditCode.Text.Length == 0 || EditName.Text.Length == 0)
                 return;
-            // Empty fields are filtered out above, but the code text must still parse as an Int32,
-            // or Convert throws a FormatException or OverflowException.
-            int code = Convert.ToInt32(this.EditCode.Text);
+            // Empty fields are filtered out above; a code text that isn't an index of Activities
+            // changes nothing either.
+            int code;
+            if (!int.TryParse(this.EditCode.Text, out code) || code < 0 || code >= activityView.Activities.Count)
+                return;
 
-            // The parsed number is passed straight to the Activities indexer, e.g. entering 5 with
+            // The parsed number is passed to the Activities indexer, e.g. entering 5 with
             // "Service X" renames the entry found under 5.
             activityView.Activities[code].ActivityName = EditName.Text;
         }

@@ -109,7 +109,7 @@ namespace RibbonTest.Tests
 		}
 
 		[Fact]
-		public void ChangeRenamesTheActivityAtTheIndexAndTheGridIsToldAtOnceButAnEmptyFieldChangesNothing()
+		public void ChangeRenamesTheActivityAtTheIndexAndTheGridIsToldAtOnceButAnEmptyFieldOrNoIndexChangesNothing()
 		{
 			using (FormBindingListTest form = new FormBindingListTest())
 			{
@@ -125,6 +125,11 @@ namespace RibbonTest.Tests
 				index.Text = "";
 				name.Text = "Service Y";
 				change.PerformClick();
+				foreach (string notAnIndex in new[] { "abc", "99999999999", "6", "-1" })
+				{
+					index.Text = notAnIndex;
+					change.PerformClick();
+				}
 				Assert.Equal(before, string.Join(",", ShownRows(grid)));
 
 				ListChangedEventArgs told = null;
