@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using System.Drawing.Printing;
-using System.Windows;
 using Infragistics.Win.UltraWinTabControl;
 
 namespace RibbonTest
